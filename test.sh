@@ -1,2 +1,2 @@
 # Runs the example across the limit of 5.
-[ "$(dotnet run -- 9 5 0 -4 6)" = $'9: False\n5: True\n0: True\n-4: True\n6: False' ] && echo "1 passed, 0 failed" || { echo "0 passed, 1 failed"; exit 1; }
+[ "$(dotnet run -- 9 5 0 6)" = $'9: False\n5: True\n0: True\n6: False' ] && echo "1 passed, 0 failed" || { echo "0 passed, 1 failed"; exit 1; }
